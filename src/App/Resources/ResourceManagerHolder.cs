@@ -4,7 +4,7 @@ namespace App.Resources {
 	/// <summary>
 	/// Holds the one ResourceManager for the texts of StringResources.
 	/// </summary>
-    internal static class InstanceHolder14 {
+    internal static class ResourceManagerHolder {
         private static ResourceManager resourceManager;
 
         /// <summary>
@@ -12,7 +12,7 @@ namespace App.Resources {
         /// </summary>
         internal static ResourceManager GetResourceManager() {
             if (resourceManager == null) {
-                resourceManager = new ResourceManager("App.Resources.StringResources", typeof(InstanceHolder14).Assembly);
+                resourceManager = new ResourceManager("App.Resources.StringResources", typeof(ResourceManagerHolder).Assembly);
             }
             return resourceManager;
         }
